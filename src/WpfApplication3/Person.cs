@@ -1,0 +1,19 @@
+using System.Windows.Controls;
+using System.ComponentModel;
+using Microsoft.Build.Framework;
+
+namespace WpfApplication3
+{
+    public class Person
+    {
+        [Required]
+        [DisplayName("ID")]
+        public int ID { get; set; }
+
+        public double Score { get; set; }
+
+        [Required]
+        [DisplayName("Name")]
+        public string Name { get; set; }
+    }
+}
