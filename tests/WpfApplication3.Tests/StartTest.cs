@@ -1,0 +1,23 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Xml.Linq;
+using Xunit;
+
+public class StartTest
+{
+    static readonly string Src = AppContext.BaseDirectory + "../../../../../src/WpfApplication3/";
+
+    [Fact]
+    public void StartupUriPageIsCompiledIn()
+    {
+        var start = (string)XElement.Load(Src + "App.xaml").Attribute("StartupUri");
+        var exe = Assembly.LoadFrom(Src + "bin/Debug/net48/WpfApplication3.exe");
+        using var pages = new ResourceReader(exe.GetManifestResourceStream("WpfApplication3.g.resources"));
+        Assert.Contains(Path.ChangeExtension(start, ".baml").ToLowerInvariant(),
+            pages.Cast<DictionaryEntry>().Select(page => (string)page.Key));
+    }
+}
