@@ -1,6 +1,6 @@
 using System.Windows.Controls;
 using System.ComponentModel;
-using Microsoft.Build.Framework;
+using System.ComponentModel.DataAnnotations;
 
 namespace WpfApplication3
 {

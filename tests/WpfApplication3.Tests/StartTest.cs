@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,5 +21,14 @@ public class StartTest
         using var pages = new ResourceReader(exe.GetManifestResourceStream("WpfApplication3.g.resources"));
         Assert.Contains(Path.ChangeExtension(start, ".baml").ToLowerInvariant(),
             pages.Cast<DictionaryEntry>().Select(page => (string)page.Key));
+    }
+
+    [Fact]
+    public void PersonWithoutNameIsInvalid()
+    {
+        var person = Assembly.LoadFrom(Src + "bin/Debug/net48/WpfApplication3.exe").CreateInstance("WpfApplication3.Person");
+        var errors = new List<ValidationResult>();
+        Assert.False(Validator.TryValidateObject(person, new ValidationContext(person), errors, true));
+        Assert.Equal("Name", errors.Single().MemberNames.Single());
     }
 }
