@@ -12,13 +12,13 @@ using Xunit;
 public class StartTest
 {
     static readonly string Src = AppContext.BaseDirectory + "../../../../../src/WpfApplication3/";
+    static readonly Assembly Exe = Assembly.LoadFrom(Src + "bin/Debug/net48/WpfApplication3.exe");
 
     [Fact]
     public void StartupUriPageIsCompiledIn()
     {
         var start = (string)XElement.Load(Src + "App.xaml").Attribute("StartupUri");
-        var exe = Assembly.LoadFrom(Src + "bin/Debug/net48/WpfApplication3.exe");
-        using var pages = new ResourceReader(exe.GetManifestResourceStream("WpfApplication3.g.resources"));
+        using var pages = new ResourceReader(Exe.GetManifestResourceStream("WpfApplication3.g.resources"));
         Assert.Contains(Path.ChangeExtension(start, ".baml").ToLowerInvariant(),
             pages.Cast<DictionaryEntry>().Select(page => (string)page.Key));
     }
@@ -26,7 +26,7 @@ public class StartTest
     [Fact]
     public void PersonWithoutNameIsInvalid()
     {
-        var person = Assembly.LoadFrom(Src + "bin/Debug/net48/WpfApplication3.exe").CreateInstance("WpfApplication3.Person");
+        var person = Exe.CreateInstance("WpfApplication3.Person");
         var errors = new List<ValidationResult>();
         Assert.False(Validator.TryValidateObject(person, new ValidationContext(person), errors, true));
         Assert.Equal("Name", errors.Single().MemberNames.Single());
